@@ -1,0 +1,6 @@
+namespace Mars.inPhoto.Core.UI
+{
+	public interface ICaptureCommandsHandler
+	{
+	}
+}

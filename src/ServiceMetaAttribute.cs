@@ -1,0 +1,7 @@
+namespace Mars.inPhoto.Core
+{
+	public class ServiceMetaAttribute : System.Attribute
+	{
+		public bool Shared { get; set; }
+	}
+}
